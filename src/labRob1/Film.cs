@@ -1,0 +1,85 @@
+using System;
+
+namespace labRob1
+{
+    class Film
+    {
+        private string name; //Название фильма
+        private string zhanr;
+        private int year;
+        private int views;
+        private float prise;
+        private string[] arr1={"Боевик","Ужасы","Комедия"};//вспомогательный массив
+        private string[] arr2={"Дорога","Орел","Солдат","Море","Большой капец"};//вспомогательный массив.
+        public Film(int views1) //Конструктор, чтобы можно было при объявлении задать пяток просмотров фильма
+        {
+            Name = name;
+            Zhanr = zhanr;
+            Year = year;
+            Prise = prise;
+            views = views1;
+        }
+        public Film(string name1, string zhanr1, int year1, int views1, float prise1) 
+        {
+            name = name1;
+            zhanr = zhanr1;
+            year = year1;
+            views = views1;
+            prise = prise1;
+        }//Конструктор
+        public string Name // Название фильма
+        {
+            get
+            {
+                return name;
+            }
+            set
+            {
+     				Random a = new Random();
+                   name = arr2[a.Next(0, arr2.Length)];
+            }
+        }
+        public string Zhanr // жанр строка
+        {
+            get
+            {
+                return zhanr;
+            }
+            set
+            {
+                Random a = new Random();
+                zhanr = arr1[a.Next(0, arr1.Length)];
+            }
+        }
+        public int Year // год создания
+        {
+            get
+            {
+                return year;
+            }
+            set
+            {
+                Random a = new Random();
+                year = a.Next(2014, 2015);
+            }
+        }
+        public float Prise //цена
+        {
+            get
+            {
+                return prise;
+            }
+            set
+            {
+                Random a = new Random();
+                prise = a.Next(50, 80);
+            }
+        }
+        public override string ToString()
+        //Выводим абсолютно всю фигню о фильме
+        {
+            return $"Название: {name}\nЖанр: {zhanr}\nГод: {year}\nКоличество просмотров: {views}\nЦена: {prise}\n\n";
+                
+        }
+    }
+}
