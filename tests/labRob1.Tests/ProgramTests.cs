@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Reflection;
 using System.Text.RegularExpressions;
-using labRob1;
 using Xunit;
 
 namespace labRob1.Tests
