@@ -11,6 +11,7 @@ namespace labRob1
         private float prise;
         private string[] arr1={"Боевик","Ужасы","Комедия"};//вспомогательный массив
         private string[] arr2={"Дорога","Орел","Солдат","Море","Большой капец"};//вспомогательный массив.
+        private static Random rnd = new Random();//один генератор на все фильмы
         public Film(int views1) //Конструктор, чтобы можно было при объявлении задать пяток просмотров фильма
         {
             Name = name;
@@ -35,7 +36,7 @@ namespace labRob1
             }
             set
             {
-     				Random a = new Random();
+     				Random a = rnd;
                    name = arr2[a.Next(0, arr2.Length)];
             }
         }
@@ -47,7 +48,7 @@ namespace labRob1
             }
             set
             {
-                Random a = new Random();
+                Random a = rnd;
                 zhanr = arr1[a.Next(0, arr1.Length)];
             }
         }
@@ -59,7 +60,7 @@ namespace labRob1
             }
             set
             {
-                Random a = new Random();
+                Random a = rnd;
                 year = a.Next(2014, 2015);
             }
         }
@@ -71,7 +72,7 @@ namespace labRob1
             }
             set
             {
-                Random a = new Random();
+                Random a = rnd;
                 prise = a.Next(50, 80);
             }
         }
