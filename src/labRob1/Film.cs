@@ -36,8 +36,7 @@ namespace labRob1
             }
             set
             {
-     				Random a = rnd;
-                   name = arr2[a.Next(0, arr2.Length)];
+                name = arr2[rnd.Next(0, arr2.Length)];
             }
         }
         public string Zhanr // жанр строка
@@ -48,8 +47,7 @@ namespace labRob1
             }
             set
             {
-                Random a = rnd;
-                zhanr = arr1[a.Next(0, arr1.Length)];
+                zhanr = arr1[rnd.Next(0, arr1.Length)];
             }
         }
         public int Year // год создания
@@ -60,8 +58,7 @@ namespace labRob1
             }
             set
             {
-                Random a = rnd;
-                year = a.Next(2014, 2015);
+                year = rnd.Next(2014, 2015);
             }
         }
         public float Prise //цена
@@ -72,8 +69,7 @@ namespace labRob1
             }
             set
             {
-                Random a = rnd;
-                prise = a.Next(50, 80);
+                prise = rnd.Next(50, 80);
             }
         }
         public override string ToString()

@@ -30,10 +30,9 @@ namespace labRob1
             }
             set
             {
-                Random a = rnd;
                 if (sex == true)
-                    name = manName[a.Next(0, manName.Length)];
-                else name = womanName[a.Next(0, womanName.Length)];
+                    name = manName[rnd.Next(0, manName.Length)];
+                else name = womanName[rnd.Next(0, womanName.Length)];
             }
         }
         public bool Sex //свойство, которое содержит пол
@@ -44,8 +43,7 @@ namespace labRob1
             }
             set
             {
-                Random a = rnd;
-                int h = a.Next(0, 2);
+                int h = rnd.Next(0, 2);
                 if (h == 1)
                     sex = true;
                 else sex = false;
@@ -60,8 +58,7 @@ namespace labRob1
             }
             set
             {
-                Random a = rnd;
-                age = a.Next(15, 60);
+                age = rnd.Next(15, 60);
             }
         }
         public void ToString()//метод, выводящий информацию о зрителе
